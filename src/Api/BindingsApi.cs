@@ -15,6 +15,185 @@ using Obrodor.RabbitMQ.OpenAPI.Model;
 namespace Obrodor.RabbitMQ.OpenAPI.Api
 {
     /// <summary>
+    /// The blocking operations of BindingsApi.
+    /// </summary>
+    public interface IBindingsApiSync : Obrodor.RabbitMQ.OpenAPI.Client.IApiAccessor
+    {
+        /// <summary>
+        /// See <see cref="BindingsApi.CreateBindingsForQueueExchange"/>.
+        /// </summary>
+        void CreateBindingsForQueueExchange(string vhost, string exchange, string queue, BindingRequest body = null);
+
+        /// <summary>
+        /// See <see cref="BindingsApi.CreateBindingsForQueueExchangeWithHttpInfo"/>.
+        /// </summary>
+        Obrodor.RabbitMQ.OpenAPI.Client.ApiResponse<Object> CreateBindingsForQueueExchangeWithHttpInfo(string vhost, string exchange, string queue, BindingRequest body = null);
+
+        /// <summary>
+        /// See <see cref="BindingsApi.DeleteBindingForQueueExchange"/>.
+        /// </summary>
+        void DeleteBindingForQueueExchange(string vhost, string exchange, string queue, string propertyKey);
+
+        /// <summary>
+        /// See <see cref="BindingsApi.DeleteBindingForQueueExchangeWithHttpInfo"/>.
+        /// </summary>
+        Obrodor.RabbitMQ.OpenAPI.Client.ApiResponse<Object> DeleteBindingForQueueExchangeWithHttpInfo(string vhost, string exchange, string queue, string propertyKey);
+
+        /// <summary>
+        /// See <see cref="BindingsApi.GetBindingForQueueExchange"/>.
+        /// </summary>
+        Obrodor.RabbitMQ.OpenAPI.Model.Binding GetBindingForQueueExchange(string vhost, string exchange, string queue, string propertyKey);
+
+        /// <summary>
+        /// See <see cref="BindingsApi.GetBindingForQueueExchangeWithHttpInfo"/>.
+        /// </summary>
+        Obrodor.RabbitMQ.OpenAPI.Client.ApiResponse<Obrodor.RabbitMQ.OpenAPI.Model.Binding> GetBindingForQueueExchangeWithHttpInfo(string vhost, string exchange, string queue, string propertyKey);
+
+        /// <summary>
+        /// See <see cref="BindingsApi.ListBindings"/>.
+        /// </summary>
+        List<Obrodor.RabbitMQ.OpenAPI.Model.Binding> ListBindings();
+
+        /// <summary>
+        /// See <see cref="BindingsApi.ListBindingsWithHttpInfo"/>.
+        /// </summary>
+        Obrodor.RabbitMQ.OpenAPI.Client.ApiResponse<List<Obrodor.RabbitMQ.OpenAPI.Model.Binding>> ListBindingsWithHttpInfo();
+
+        /// <summary>
+        /// See <see cref="BindingsApi.ListBindingsAsDestination"/>.
+        /// </summary>
+        List<Obrodor.RabbitMQ.OpenAPI.Model.Binding> ListBindingsAsDestination(string vhost, string exchange);
+
+        /// <summary>
+        /// See <see cref="BindingsApi.ListBindingsAsDestinationWithHttpInfo"/>.
+        /// </summary>
+        Obrodor.RabbitMQ.OpenAPI.Client.ApiResponse<List<Obrodor.RabbitMQ.OpenAPI.Model.Binding>> ListBindingsAsDestinationWithHttpInfo(string vhost, string exchange);
+
+        /// <summary>
+        /// See <see cref="BindingsApi.ListBindingsAsSource"/>.
+        /// </summary>
+        List<Obrodor.RabbitMQ.OpenAPI.Model.Binding> ListBindingsAsSource(string vhost, string exchange);
+
+        /// <summary>
+        /// See <see cref="BindingsApi.ListBindingsAsSourceWithHttpInfo"/>.
+        /// </summary>
+        Obrodor.RabbitMQ.OpenAPI.Client.ApiResponse<List<Obrodor.RabbitMQ.OpenAPI.Model.Binding>> ListBindingsAsSourceWithHttpInfo(string vhost, string exchange);
+
+        /// <summary>
+        /// See <see cref="BindingsApi.ListBindingsForQueue"/>.
+        /// </summary>
+        List<Obrodor.RabbitMQ.OpenAPI.Model.Binding> ListBindingsForQueue(string vhost, string queue);
+
+        /// <summary>
+        /// See <see cref="BindingsApi.ListBindingsForQueueWithHttpInfo"/>.
+        /// </summary>
+        Obrodor.RabbitMQ.OpenAPI.Client.ApiResponse<List<Obrodor.RabbitMQ.OpenAPI.Model.Binding>> ListBindingsForQueueWithHttpInfo(string vhost, string queue);
+
+        /// <summary>
+        /// See <see cref="BindingsApi.ListBindingsForQueueExchange"/>.
+        /// </summary>
+        List<Obrodor.RabbitMQ.OpenAPI.Model.Binding> ListBindingsForQueueExchange(string vhost, string exchange, string queue);
+
+        /// <summary>
+        /// See <see cref="BindingsApi.ListBindingsForQueueExchangeWithHttpInfo"/>.
+        /// </summary>
+        Obrodor.RabbitMQ.OpenAPI.Client.ApiResponse<List<Obrodor.RabbitMQ.OpenAPI.Model.Binding>> ListBindingsForQueueExchangeWithHttpInfo(string vhost, string exchange, string queue);
+    }
+
+    /// <summary>
+    /// The asynchronous operations of BindingsApi.
+    /// </summary>
+    public interface IBindingsApiAsync : Obrodor.RabbitMQ.OpenAPI.Client.IApiAccessor
+    {
+        /// <summary>
+        /// See <see cref="BindingsApi.CreateBindingsForQueueExchangeAsync"/>.
+        /// </summary>
+        System.Threading.Tasks.Task CreateBindingsForQueueExchangeAsync(string vhost, string exchange, string queue, BindingRequest body = null);
+
+        /// <summary>
+        /// See <see cref="BindingsApi.CreateBindingsForQueueExchangeAsyncWithHttpInfo"/>.
+        /// </summary>
+        System.Threading.Tasks.Task<Obrodor.RabbitMQ.OpenAPI.Client.ApiResponse<Object>> CreateBindingsForQueueExchangeAsyncWithHttpInfo(string vhost, string exchange, string queue, BindingRequest body = null);
+
+        /// <summary>
+        /// See <see cref="BindingsApi.DeleteBindingForQueueExchangeAsync"/>.
+        /// </summary>
+        System.Threading.Tasks.Task DeleteBindingForQueueExchangeAsync(string vhost, string exchange, string queue, string propertyKey);
+
+        /// <summary>
+        /// See <see cref="BindingsApi.DeleteBindingForQueueExchangeAsyncWithHttpInfo"/>.
+        /// </summary>
+        System.Threading.Tasks.Task<Obrodor.RabbitMQ.OpenAPI.Client.ApiResponse<Object>> DeleteBindingForQueueExchangeAsyncWithHttpInfo(string vhost, string exchange, string queue, string propertyKey);
+
+        /// <summary>
+        /// See <see cref="BindingsApi.GetBindingForQueueExchangeAsync"/>.
+        /// </summary>
+        System.Threading.Tasks.Task<Obrodor.RabbitMQ.OpenAPI.Model.Binding> GetBindingForQueueExchangeAsync(string vhost, string exchange, string queue, string propertyKey);
+
+        /// <summary>
+        /// See <see cref="BindingsApi.GetBindingForQueueExchangeAsyncWithHttpInfo"/>.
+        /// </summary>
+        System.Threading.Tasks.Task<Obrodor.RabbitMQ.OpenAPI.Client.ApiResponse<Obrodor.RabbitMQ.OpenAPI.Model.Binding>> GetBindingForQueueExchangeAsyncWithHttpInfo(string vhost, string exchange, string queue, string propertyKey);
+
+        /// <summary>
+        /// See <see cref="BindingsApi.ListBindingsAsync"/>.
+        /// </summary>
+        System.Threading.Tasks.Task<List<Obrodor.RabbitMQ.OpenAPI.Model.Binding>> ListBindingsAsync();
+
+        /// <summary>
+        /// See <see cref="BindingsApi.ListBindingsAsyncWithHttpInfo"/>.
+        /// </summary>
+        System.Threading.Tasks.Task<Obrodor.RabbitMQ.OpenAPI.Client.ApiResponse<List<Obrodor.RabbitMQ.OpenAPI.Model.Binding>>> ListBindingsAsyncWithHttpInfo();
+
+        /// <summary>
+        /// See <see cref="BindingsApi.ListBindingsAsDestinationAsync"/>.
+        /// </summary>
+        System.Threading.Tasks.Task<List<Obrodor.RabbitMQ.OpenAPI.Model.Binding>> ListBindingsAsDestinationAsync(string vhost, string exchange);
+
+        /// <summary>
+        /// See <see cref="BindingsApi.ListBindingsAsDestinationAsyncWithHttpInfo"/>.
+        /// </summary>
+        System.Threading.Tasks.Task<Obrodor.RabbitMQ.OpenAPI.Client.ApiResponse<List<Obrodor.RabbitMQ.OpenAPI.Model.Binding>>> ListBindingsAsDestinationAsyncWithHttpInfo(string vhost, string exchange);
+
+        /// <summary>
+        /// See <see cref="BindingsApi.ListBindingsAsSourceAsync"/>.
+        /// </summary>
+        System.Threading.Tasks.Task<List<Obrodor.RabbitMQ.OpenAPI.Model.Binding>> ListBindingsAsSourceAsync(string vhost, string exchange);
+
+        /// <summary>
+        /// See <see cref="BindingsApi.ListBindingsAsSourceAsyncWithHttpInfo"/>.
+        /// </summary>
+        System.Threading.Tasks.Task<Obrodor.RabbitMQ.OpenAPI.Client.ApiResponse<List<Obrodor.RabbitMQ.OpenAPI.Model.Binding>>> ListBindingsAsSourceAsyncWithHttpInfo(string vhost, string exchange);
+
+        /// <summary>
+        /// See <see cref="BindingsApi.ListBindingsForQueueAsync"/>.
+        /// </summary>
+        System.Threading.Tasks.Task<List<Obrodor.RabbitMQ.OpenAPI.Model.Binding>> ListBindingsForQueueAsync(string vhost, string queue);
+
+        /// <summary>
+        /// See <see cref="BindingsApi.ListBindingsForQueueAsyncWithHttpInfo"/>.
+        /// </summary>
+        System.Threading.Tasks.Task<Obrodor.RabbitMQ.OpenAPI.Client.ApiResponse<List<Obrodor.RabbitMQ.OpenAPI.Model.Binding>>> ListBindingsForQueueAsyncWithHttpInfo(string vhost, string queue);
+
+        /// <summary>
+        /// See <see cref="BindingsApi.ListBindingsForQueueExchangeAsync"/>.
+        /// </summary>
+        System.Threading.Tasks.Task<List<Obrodor.RabbitMQ.OpenAPI.Model.Binding>> ListBindingsForQueueExchangeAsync(string vhost, string exchange, string queue);
+
+        /// <summary>
+        /// See <see cref="BindingsApi.ListBindingsForQueueExchangeAsyncWithHttpInfo"/>.
+        /// </summary>
+        System.Threading.Tasks.Task<Obrodor.RabbitMQ.OpenAPI.Client.ApiResponse<List<Obrodor.RabbitMQ.OpenAPI.Model.Binding>>> ListBindingsForQueueExchangeAsyncWithHttpInfo(string vhost, string exchange, string queue);
+    }
+
+    /// <summary>
+    /// The blocking and asynchronous operations of BindingsApi.
+    /// </summary>
+    public interface IBindingsApi : IBindingsApiSync, IBindingsApiAsync
+    {
+    }
+
+    /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
     public class BindingsApi : IBindingsApi, IBindingsApiSync, Obrodor.RabbitMQ.OpenAPI.Client.IApiAccessor, IBindingsApiAsync

@@ -7,6 +7,145 @@ using Obrodor.RabbitMQ.OpenAPI.Model;
 namespace Obrodor.RabbitMQ.OpenAPI.Api
 {
     /// <summary>
+    /// The blocking operations of ExchangesApi.
+    /// </summary>
+    public interface IExchangesApiSync : Obrodor.RabbitMQ.OpenAPI.Client.IApiAccessor
+    {
+        /// <summary>
+        /// See <see cref="ExchangesApi.CreateExchange"/>.
+        /// </summary>
+        void CreateExchange(string vhost, string exchange, ExchangeRequest body = null);
+
+        /// <summary>
+        /// See <see cref="ExchangesApi.CreateExchangeWithHttpInfo"/>.
+        /// </summary>
+        ApiResponse<Object> CreateExchangeWithHttpInfo(string vhost, string exchange, ExchangeRequest body = null);
+
+        /// <summary>
+        /// See <see cref="ExchangesApi.DeleteExchange"/>.
+        /// </summary>
+        void DeleteExchange(string vhost, string exchange);
+
+        /// <summary>
+        /// See <see cref="ExchangesApi.DeleteExchangeWithHttpInfo"/>.
+        /// </summary>
+        ApiResponse<Object> DeleteExchangeWithHttpInfo(string vhost, string exchange);
+
+        /// <summary>
+        /// See <see cref="ExchangesApi.GetExchange"/>.
+        /// </summary>
+        Exchange GetExchange(string vhost, string exchange);
+
+        /// <summary>
+        /// See <see cref="ExchangesApi.GetExchangeWithHttpInfo"/>.
+        /// </summary>
+        ApiResponse<Exchange> GetExchangeWithHttpInfo(string vhost, string exchange);
+
+        /// <summary>
+        /// See <see cref="ExchangesApi.ListExchanges"/>.
+        /// </summary>
+        List<Exchange> ListExchanges();
+
+        /// <summary>
+        /// See <see cref="ExchangesApi.ListExchangesWithHttpInfo"/>.
+        /// </summary>
+        ApiResponse<List<Exchange>> ListExchangesWithHttpInfo();
+
+        /// <summary>
+        /// See <see cref="ExchangesApi.ListExchangesForHost"/>.
+        /// </summary>
+        List<Exchange> ListExchangesForHost(string vhost);
+
+        /// <summary>
+        /// See <see cref="ExchangesApi.ListExchangesForHostWithHttpInfo"/>.
+        /// </summary>
+        ApiResponse<List<Exchange>> ListExchangesForHostWithHttpInfo(string vhost);
+
+        /// <summary>
+        /// See <see cref="ExchangesApi.PublishMessage"/>.
+        /// </summary>
+        PublishResponse PublishMessage(string vhost, string exchange, PublishRequest body = null);
+
+        /// <summary>
+        /// See <see cref="ExchangesApi.PublishMessageWithHttpInfo"/>.
+        /// </summary>
+        ApiResponse<PublishResponse> PublishMessageWithHttpInfo(string vhost, string exchange, PublishRequest body = null);
+    }
+
+    /// <summary>
+    /// The asynchronous operations of ExchangesApi.
+    /// </summary>
+    public interface IExchangesApiAsync : Obrodor.RabbitMQ.OpenAPI.Client.IApiAccessor
+    {
+        /// <summary>
+        /// See <see cref="ExchangesApi.CreateExchangeAsync"/>.
+        /// </summary>
+        System.Threading.Tasks.Task CreateExchangeAsync(string vhost, string exchange, ExchangeRequest body = null);
+
+        /// <summary>
+        /// See <see cref="ExchangesApi.CreateExchangeAsyncWithHttpInfo"/>.
+        /// </summary>
+        System.Threading.Tasks.Task<ApiResponse<Object>> CreateExchangeAsyncWithHttpInfo(string vhost, string exchange, ExchangeRequest body = null);
+
+        /// <summary>
+        /// See <see cref="ExchangesApi.DeleteExchangeAsync"/>.
+        /// </summary>
+        System.Threading.Tasks.Task DeleteExchangeAsync(string vhost, string exchange);
+
+        /// <summary>
+        /// See <see cref="ExchangesApi.DeleteExchangeAsyncWithHttpInfo"/>.
+        /// </summary>
+        System.Threading.Tasks.Task<ApiResponse<Object>> DeleteExchangeAsyncWithHttpInfo(string vhost, string exchange);
+
+        /// <summary>
+        /// See <see cref="ExchangesApi.GetExchangeAsync"/>.
+        /// </summary>
+        System.Threading.Tasks.Task<Exchange> GetExchangeAsync(string vhost, string exchange);
+
+        /// <summary>
+        /// See <see cref="ExchangesApi.GetExchangeAsyncWithHttpInfo"/>.
+        /// </summary>
+        System.Threading.Tasks.Task<ApiResponse<Exchange>> GetExchangeAsyncWithHttpInfo(string vhost, string exchange);
+
+        /// <summary>
+        /// See <see cref="ExchangesApi.ListExchangesAsync"/>.
+        /// </summary>
+        System.Threading.Tasks.Task<List<Exchange>> ListExchangesAsync();
+
+        /// <summary>
+        /// See <see cref="ExchangesApi.ListExchangesAsyncWithHttpInfo"/>.
+        /// </summary>
+        System.Threading.Tasks.Task<ApiResponse<List<Exchange>>> ListExchangesAsyncWithHttpInfo();
+
+        /// <summary>
+        /// See <see cref="ExchangesApi.ListExchangesForHostAsync"/>.
+        /// </summary>
+        System.Threading.Tasks.Task<List<Exchange>> ListExchangesForHostAsync(string vhost);
+
+        /// <summary>
+        /// See <see cref="ExchangesApi.ListExchangesForHostAsyncWithHttpInfo"/>.
+        /// </summary>
+        System.Threading.Tasks.Task<ApiResponse<List<Exchange>>> ListExchangesForHostAsyncWithHttpInfo(string vhost);
+
+        /// <summary>
+        /// See <see cref="ExchangesApi.PublishMessageAsync"/>.
+        /// </summary>
+        System.Threading.Tasks.Task<PublishResponse> PublishMessageAsync(string vhost, string exchange, PublishRequest body = null);
+
+        /// <summary>
+        /// See <see cref="ExchangesApi.PublishMessageAsyncWithHttpInfo"/>.
+        /// </summary>
+        System.Threading.Tasks.Task<ApiResponse<PublishResponse>> PublishMessageAsyncWithHttpInfo(string vhost, string exchange, PublishRequest body = null);
+    }
+
+    /// <summary>
+    /// The blocking and asynchronous operations of ExchangesApi.
+    /// </summary>
+    public interface IExchangesApi : IExchangesApiSync, IExchangesApiAsync
+    {
+    }
+
+    /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
     public class ExchangesApi : IExchangesApi, IExchangesApiSync, IApiAccessor, IExchangesApiAsync

@@ -171,8 +171,9 @@ namespace Obrodor.RabbitMQ.OpenAPI.Model
                     hashCode = hashCode * 59 + this.Port.GetHashCode();
                 if (this.Description != null)
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
+                // SslOpts hashes by its items, as Equals compares them, so equal lists hash alike.
                 if (this.SslOpts != null)
-                    hashCode = hashCode * 59 + this.SslOpts.GetHashCode();
+                    hashCode = hashCode * 59 + this.SslOpts.Aggregate(0, (h, o) => h * 31 + (o == null ? 0 : o.GetHashCode()));
                 return hashCode;
             }
         }
