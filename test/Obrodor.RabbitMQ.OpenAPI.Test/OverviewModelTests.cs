@@ -16,7 +16,7 @@ namespace Obrodor.RabbitMQ.OpenAPI.Test
         {
             // Right after the broker starts, the overview's statistics can still be empty.
             JObject overview = null;
-            for (int i = 0; i < 30 && (overview == null || !overview["churn_rates"].HasValues); i++)
+            for (int i = 0; i < 60 && (overview == null || !overview["churn_rates"].HasValues || !overview["contexts"].HasValues); i++)
             {
                 if (overview != null) Thread.Sleep(500);
                 overview = JObject.Parse(Server.Send(HttpMethod.Get, "/overview"));
