@@ -413,7 +413,6 @@ namespace Obrodor.RabbitMQ.OpenAPI.Api
                 // empty text: Username "user" with Password "pw" gives "user:pw", sent as "Basic
                 // dXNlcjpwdw==", while Password null gives "user:".
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
-                localVarRequestOptions.HeaderParameters.Add("X-Auth-Fallback", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
@@ -507,7 +506,6 @@ namespace Obrodor.RabbitMQ.OpenAPI.Api
                 // The same credential rule as the blocking path applies: the header is sent if
                 // either value is non-empty, and a null part joins as "".
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
-                localVarRequestOptions.HeaderParameters.Add("X-Auth-Fallback", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
@@ -600,7 +598,6 @@ namespace Obrodor.RabbitMQ.OpenAPI.Api
                 // The credential header is built per call, as in the other operations, from the
                 // Configuration current at this moment.
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
-                localVarRequestOptions.HeaderParameters.Add("X-Auth-Fallback", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
@@ -691,7 +688,6 @@ namespace Obrodor.RabbitMQ.OpenAPI.Api
             {
                 // The rule for sending credentials is the same as in the blocking DELETE.
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
-                localVarRequestOptions.HeaderParameters.Add("X-Auth-Fallback", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
@@ -783,7 +779,6 @@ namespace Obrodor.RabbitMQ.OpenAPI.Api
                 // Credentials are attached only when at least one of Username and Password is
                 // non-empty.
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
-                localVarRequestOptions.HeaderParameters.Add("X-Auth-Fallback", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
@@ -876,7 +871,6 @@ namespace Obrodor.RabbitMQ.OpenAPI.Api
             {
                 // The header is built from the current Configuration on each call.
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
-                localVarRequestOptions.HeaderParameters.Add("X-Auth-Fallback", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
@@ -940,7 +934,6 @@ namespace Obrodor.RabbitMQ.OpenAPI.Api
                 // Even an unscoped listing sends credentials only when Username or Password is
                 // non-empty.
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
-                localVarRequestOptions.HeaderParameters.Add("X-Auth-Fallback", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
@@ -1004,7 +997,6 @@ namespace Obrodor.RabbitMQ.OpenAPI.Api
             {
                 // Credentials follow the same rule as everywhere else in this class.
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
-                localVarRequestOptions.HeaderParameters.Add("X-Auth-Fallback", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
@@ -1079,7 +1071,6 @@ namespace Obrodor.RabbitMQ.OpenAPI.Api
             {
                 // The header is added only when at least one credential value is non-empty.
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
-                localVarRequestOptions.HeaderParameters.Add("X-Auth-Fallback", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
@@ -1158,7 +1149,6 @@ namespace Obrodor.RabbitMQ.OpenAPI.Api
             {
                 // The same credential rule as the blocking call.
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
-                localVarRequestOptions.HeaderParameters.Add("X-Auth-Fallback", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
@@ -1233,7 +1223,6 @@ namespace Obrodor.RabbitMQ.OpenAPI.Api
             {
                 // Credentials are attached only when Username or Password is non-empty.
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
-                localVarRequestOptions.HeaderParameters.Add("X-Auth-Fallback", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
@@ -1309,7 +1298,6 @@ namespace Obrodor.RabbitMQ.OpenAPI.Api
             {
                 // The same credential rule applies on the async path.
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
-                localVarRequestOptions.HeaderParameters.Add("X-Auth-Fallback", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
@@ -1383,7 +1371,6 @@ namespace Obrodor.RabbitMQ.OpenAPI.Api
             {
                 // Credentials are built from the current Configuration on each call.
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
-                localVarRequestOptions.HeaderParameters.Add("X-Auth-Fallback", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
@@ -1460,7 +1447,6 @@ namespace Obrodor.RabbitMQ.OpenAPI.Api
                 // The same rule as elsewhere: the header is sent if either credential is
                 // non-empty.
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
-                localVarRequestOptions.HeaderParameters.Add("X-Auth-Fallback", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
@@ -1543,7 +1529,6 @@ namespace Obrodor.RabbitMQ.OpenAPI.Api
             {
                 // Credentials are attached only when Username or Password is non-empty.
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
-                localVarRequestOptions.HeaderParameters.Add("X-Auth-Fallback", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
@@ -1627,7 +1612,6 @@ namespace Obrodor.RabbitMQ.OpenAPI.Api
             {
                 // The same credential rule as the blocking variant.
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
-                localVarRequestOptions.HeaderParameters.Add("X-Auth-Fallback", "Basic " + Obrodor.RabbitMQ.OpenAPI.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request

@@ -355,9 +355,6 @@ namespace Obrodor.RabbitMQ.OpenAPI.Api
             // When both are empty or null, no Authorization header is added.
             if (!String.IsNullOrEmpty(Configuration.Username) || !String.IsNullOrEmpty(Configuration.Password)) {
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + Configuration.Password));
-                // The same Basic value goes out a second time under X-Auth-Fallback, so any change
-                // to how the Authorization value is built must be made to both headers.
-                localVarRequestOptions.HeaderParameters.Add("X-Auth-Fallback", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + Configuration.Password));
             }
             // Creation is an HTTP PUT to the exchange's own path, the same path used by get and
             // delete.
@@ -437,7 +434,6 @@ namespace Obrodor.RabbitMQ.OpenAPI.Api
 
             if (!String.IsNullOrEmpty(Configuration.Username) || !String.IsNullOrEmpty(Configuration.Password)) {
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + Configuration.Password));
-                localVarRequestOptions.HeaderParameters.Add("X-Auth-Fallback", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + Configuration.Password));
             }
             // make the HTTP request
             
@@ -508,7 +504,6 @@ namespace Obrodor.RabbitMQ.OpenAPI.Api
 
             if (!String.IsNullOrEmpty(Configuration.Username) || !String.IsNullOrEmpty(Configuration.Password)) {
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + Configuration.Password));
-                localVarRequestOptions.HeaderParameters.Add("X-Auth-Fallback", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + Configuration.Password));
             }
             // No Data is set, so the DELETE request carries no body.
             var localVarResponse = this.Client.Delete<Object>(localVarPath, localVarRequestOptions, this.Configuration);
@@ -577,7 +572,6 @@ namespace Obrodor.RabbitMQ.OpenAPI.Api
 
             if (!String.IsNullOrEmpty(Configuration.Username) || !String.IsNullOrEmpty(Configuration.Password)) {
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + Configuration.Password));
-                localVarRequestOptions.HeaderParameters.Add("X-Auth-Fallback", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + Configuration.Password));
             }
             // make the HTTP request
             
@@ -648,7 +642,6 @@ namespace Obrodor.RabbitMQ.OpenAPI.Api
 
             if (!String.IsNullOrEmpty(Configuration.Username) || !String.IsNullOrEmpty(Configuration.Password)) {
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + Configuration.Password));
-                localVarRequestOptions.HeaderParameters.Add("X-Auth-Fallback", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + Configuration.Password));
             }
             // The JSON response is deserialized into Exchange by the client.
             var localVarResponse = this.Client.Get<Exchange>(localVarPath, localVarRequestOptions, this.Configuration);
@@ -715,7 +708,6 @@ namespace Obrodor.RabbitMQ.OpenAPI.Api
 
             if (!String.IsNullOrEmpty(Configuration.Username) || !String.IsNullOrEmpty(Configuration.Password)) {
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + Configuration.Password));
-                localVarRequestOptions.HeaderParameters.Add("X-Auth-Fallback", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + Configuration.Password));
             }
             // make the HTTP request
             
@@ -775,7 +767,6 @@ namespace Obrodor.RabbitMQ.OpenAPI.Api
 
             if (!String.IsNullOrEmpty(Configuration.Username) || !String.IsNullOrEmpty(Configuration.Password)) {
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + Configuration.Password));
-                localVarRequestOptions.HeaderParameters.Add("X-Auth-Fallback", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + Configuration.Password));
             }
             // The response is deserialized as List of Exchange, so the server must return a JSON
             // array.
@@ -830,7 +821,6 @@ namespace Obrodor.RabbitMQ.OpenAPI.Api
 
             if (!String.IsNullOrEmpty(Configuration.Username) || !String.IsNullOrEmpty(Configuration.Password)) {
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + Configuration.Password));
-                localVarRequestOptions.HeaderParameters.Add("X-Auth-Fallback", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + Configuration.Password));
             }
             // make the HTTP request
             
@@ -898,7 +888,6 @@ namespace Obrodor.RabbitMQ.OpenAPI.Api
 
             if (!String.IsNullOrEmpty(Configuration.Username) || !String.IsNullOrEmpty(Configuration.Password)) {
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + Configuration.Password));
-                localVarRequestOptions.HeaderParameters.Add("X-Auth-Fallback", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + Configuration.Password));
             }
             // The same GET is used as for the list across all vhosts; only the path narrows the
             // result to one vhost.
@@ -960,7 +949,6 @@ namespace Obrodor.RabbitMQ.OpenAPI.Api
 
             if (!String.IsNullOrEmpty(Configuration.Username) || !String.IsNullOrEmpty(Configuration.Password)) {
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + Configuration.Password));
-                localVarRequestOptions.HeaderParameters.Add("X-Auth-Fallback", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + Configuration.Password));
             }
             // make the HTTP request
             
@@ -1044,7 +1032,6 @@ namespace Obrodor.RabbitMQ.OpenAPI.Api
 
             if (!String.IsNullOrEmpty(Configuration.Username) || !String.IsNullOrEmpty(Configuration.Password)) {
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + Configuration.Password));
-                localVarRequestOptions.HeaderParameters.Add("X-Auth-Fallback", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + Configuration.Password));
             }
             // The response is deserialized into PublishResponse, and the factory is given it under
             // the name "PublishMessage".
@@ -1122,7 +1109,6 @@ namespace Obrodor.RabbitMQ.OpenAPI.Api
 
             if (!String.IsNullOrEmpty(Configuration.Username) || !String.IsNullOrEmpty(Configuration.Password)) {
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + Configuration.Password));
-                localVarRequestOptions.HeaderParameters.Add("X-Auth-Fallback", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + Configuration.Password));
             }
             // make the HTTP request
             

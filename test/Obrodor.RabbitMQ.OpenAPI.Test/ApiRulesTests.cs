@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
+using System.Text;
 using System.Threading.Tasks;
 using Obrodor.RabbitMQ.OpenAPI.Api;
 using Obrodor.RabbitMQ.OpenAPI.Client;
@@ -47,6 +48,28 @@ namespace Obrodor.RabbitMQ.OpenAPI.Test
             var bindings = new BindingsApi(Server.ClosedBasePath());
             Assert.Equal(0, Assert.Throws<ApiException>(() => bindings.ListBindings()).ErrorCode);
             Assert.Equal(0, (await Assert.ThrowsAsync<ApiException>(() => bindings.ListBindingsAsync())).ErrorCode);
+        }
+
+        [Fact]
+        public async Task CredentialsGoOutOnlyInTheAuthorizationHeader()
+        {
+            var expected = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes("guest:guest"));
+            foreach (var call in new Func<Configuration, Task>[] { c => Task.Run(() => new ExchangesApi(c).ListExchanges()), c => new BindingsApi(c).ListBindingsAsync() })
+            {
+                var basePath = Server.ClosedBasePath();
+                using var listener = new HttpListener();
+                listener.Prefixes.Add(basePath + "/");
+                listener.Start();
+                var sent = call(new Configuration { BasePath = basePath, Username = "guest", Password = "guest" });
+                var context = await listener.GetContextAsync();
+                var headers = context.Request.Headers;
+                context.Response.ContentType = "application/json";
+                await context.Response.OutputStream.WriteAsync(Encoding.UTF8.GetBytes("[]"));
+                context.Response.Close();
+                await sent;
+                Assert.Equal(expected, headers["Authorization"]);
+                Assert.DoesNotContain(headers.AllKeys, k => k != "Authorization" && headers[k].Contains(expected.Substring(6)));
+            }
         }
 
         [Fact]
